@@ -16,6 +16,7 @@ namespace SystemDiagramNew.Tests
             Assert.True(comparer.Equals(origin, new XYZ(0.00005, 0, 0)));
             Assert.False(comparer.Equals(origin, new XYZ(0.0001, 0, 0)));
             Assert.Single(new HashSet<XYZ>(new[] { new XYZ(1, 2, 3), new XYZ(1, 2, 3) }, comparer));
+            Assert.Single(new HashSet<XYZ>(new[] { origin, new XYZ(0.00005, 0, 0) }, comparer));
         }
     }
 }

@@ -25,12 +25,9 @@ namespace Geometry.Points
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int GetHashCode(XYZ a)
 		{
-			// The hash comes from each coordinate formatted as text and joined into one string, so
-			// points whose formatted coordinates match share a hash bucket.
-			string text = a.X.ToString(lqhpZZD0R3g1h9lG2ai.DVywDCSokN(3014));
-			string text2 = a.Y.ToString(lqhpZZD0R3g1h9lG2ai.DVywDCSokN(3014));
-			string text3 = a.Z.ToString(lqhpZZD0R3g1h9lG2ai.DVywDCSokN(3014));
-			return (lqhpZZD0R3g1h9lG2ai.DVywDCSokN(3032) + text + lqhpZZD0R3g1h9lG2ai.DVywDCSokN(3038) + text2 + lqhpZZD0R3g1h9lG2ai.DVywDCSokN(3038) + text3 + lqhpZZD0R3g1h9lG2ai.DVywDCSokN(3044)).GetHashCode();
+			// Points closer than the tolerance can lie on either side of any rounding of their
+			// coordinates, so all points share one hash and Equals alone tells them apart.
+			return 0;
 		}
 	}
 }
