@@ -12,26 +12,26 @@ namespace SystemDiagramNew.SystemDiagramLegend
         /// <summary>
         /// 蓝色
         /// </summary>
-        PC_Blue = (uint)PC_Red + 1,
+        PC_Blue = PC_Red + 1,
         /// <summary>
         /// 绿色
         /// </summary>
-        PC_Green = (uint)PC_Blue + 1,
+        PC_Green = PC_Blue + 1,
         /// <summary>
         /// 白色
         /// </summary>
-        PC_White = (uint)PC_Green + 1,
+        PC_White = PC_Green + 1,
         /// <summary>
         /// 灰色
         /// </summary>
-        PC_Gray = (uint)PC_White + 1,
+        PC_Gray = PC_White + 1,
         /// <summary>
         /// 黄色
         /// </summary>
-        PC_Yellow = (uint)PC_Gray + 1,
+        PC_Yellow = PC_Gray + 1,
         /// <summary>
         /// 深灰色
         /// </summary>
-        PC_Black = (uint)PC_Yellow + 1,
+        PC_Black = PC_Yellow + 1,
     }
 }
