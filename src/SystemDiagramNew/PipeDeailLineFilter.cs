@@ -23,26 +23,26 @@ namespace SystemDiagramNew
         /// <returns></returns>
         public bool AllowElement(Element elem)
         {
-            bool bo = false;
+            bool allowed = false;
 
             // Exact type comparison, so subclasses of DetailLine are rejected too; a null element
             // would throw here before the as-cast runs.
-            if (typeof(DetailLine) != elem.GetType()) { return bo; }
-            DetailLine startL = elem as DetailLine;
-            if (startL != null && doc != null)
+            if (typeof(DetailLine) != elem.GetType()) { return allowed; }
+            DetailLine detailLine = elem as DetailLine;
+            if (detailLine != null && doc != null)
             {
                 // The detail line stores the id of its linked element; InvalidElementId means no
                 // link, and the line stays unselectable.
-                var sID = ExtensibleStorageManager.GetElementID(startL);
-                if (sID != ElementId.InvalidElementId)
+                var linkedId = ExtensibleStorageManager.GetElementID(detailLine);
+                if (linkedId != ElementId.InvalidElementId)
                 {
                     // Selectable only when the stored id resolves to a Pipe in this document; a
                     // deleted or non-pipe element gives false.
-                    bo = doc.GetElement(sID) is Pipe;
+                    allowed = doc.GetElement(linkedId) is Pipe;
                 }
             }
 
-            return bo;
+            return allowed;
         }
 
         /// <summary>
