@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.DB;
-using N4FUP9DQf91nvpriAVZ;
 using DiagramHelpers;
 
 namespace Geometry.Points
