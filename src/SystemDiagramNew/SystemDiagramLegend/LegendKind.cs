@@ -1,5 +1,3 @@
-using SystemDiagramNew.SystemDiagramLegend.DataDefine;
-
 namespace SystemDiagramNew.SystemDiagramLegend
 {
     namespace DataDefine
